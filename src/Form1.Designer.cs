@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Resources;
 
 namespace ReportsExecutor
 {
@@ -59,15 +58,15 @@ namespace ReportsExecutor
             lServer.Text = "Serwer";
             lServer.Visible = false;
             lReport.AutoSize = true;
-            lReport.Location = new System.Drawing.Point(0x13c, 11);
+            lReport.Location = new System.Drawing.Point(316, 11);
             lReport.Name = "lReport";
-            lReport.Size = new System.Drawing.Size(0x23, 13);
+            lReport.Size = new System.Drawing.Size(35, 13);
             lReport.TabIndex = 5;
             lReport.Text = "Raport";
             lReport.Visible = false;
             AutoScaleDimensions = new SizeF(6f, 13f);
             AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new System.Drawing.Size(0x2c1, 425);
+            ClientSize = new System.Drawing.Size(705, 425);
             Controls.Add(lReport);
             Controls.Add(lServer);
             Controls.Add(tReport);
