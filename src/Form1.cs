@@ -18,9 +18,9 @@ namespace ReportsExecutor
 
         private void bRun_Click(object sender, EventArgs e)
         {
-            string urlt = tServer.Text + "?/" + tReport.Text;
+            string url = tServer.Text + "?/" + tReport.Text;
 
-            Uri uri = new Uri(urlt);
+            Uri uri = new Uri(url);
             webBrowser.Navigate(uri.AbsoluteUri);
         }
 
@@ -31,7 +31,7 @@ namespace ReportsExecutor
 
             try
             {
-                sr = new StreamReader(filename, System.Text.Encoding.GetEncoding(1250));
+                sr = new StreamReader(filename, Encoding.GetEncoding(1250));
             }
             catch (Exception)
             {
